@@ -1,0 +1,76 @@
+using UnityEngine;
+
+[System.Serializable]
+public class StartCountScript : MonoBehaviour
+{
+	public GUIStyle blankStyle1;
+	public bool doneIt;
+	public int timer;
+	public int whichImage;
+	public Texture2D image3;
+	public Texture2D image2;
+	public Texture2D image1;
+	public Texture2D imageGo;
+	public Texture2D imageShow;
+	public GameObject statObj;
+	public PermStatScript statScript;
+	public StartCountScript()
+	{
+		doneIt = false;
+		timer = (int)20;
+		whichImage = (int)3;
+	}
+	public void Start()
+	{
+		statObj = GameObject.FindWithTag("Stats");
+		statScript = (PermStatScript)(statObj.GetComponent(typeof(PermStatScript)));
+	}
+	public void FixedUpdate()
+	{
+		// Once doneIt is set, the countdown and its drawing stop for good.
+		if (!doneIt)
+		if (timer > 0)
+		timer = (int)(timer - 1 * Time.deltaTime);
+		else
+		{
+			// Steps run 3, 2, 1, Go, then -1 ends; the first image appears only after the 20-tick
+			// delay.
+			whichImage = (int)(whichImage - 1);
+			// Each later image shows for 40 physics steps.
+			timer = (int)40;
+			{
+			    int imageIndex = whichImage;
+			    if (imageIndex == 3)
+			    {
+				imageShow = image3;
+			    }
+			    else if (imageIndex == 2)
+			    {
+				imageShow = image2;
+			    }
+			    else if (imageIndex == 1)
+			    {
+				imageShow = image1;
+			    }
+			    else if (imageIndex == 0)
+			    {
+				imageShow = imageGo;
+			    }
+			    else if (imageIndex == -1)
+			    {
+				doneIt = true;
+				// Releases the race when the countdown finishes.
+				statScript.endRace = false;
+			    }
+			}
+		}
+	}
+	public void OnGUI()
+	{
+		if (!doneIt)
+		GUI.Box(new Rect((float)250, (float)120, (float)100, (float)100), imageShow, blankStyle1);
+	}
+	public void Main()
+	{
+	}
+}
