@@ -34,8 +34,7 @@ public class StartCountScript : MonoBehaviour
 		else
 		{
 			// Steps run 3, 2, 1, Go, then -1 ends; the first image appears only after the 20-tick
-			// delay.
-			whichImage = (int)(whichImage - 1);
+			// delay, and each image is picked before whichImage counts down to the next.
 			// Each later image shows for 40 physics steps.
 			timer = (int)40;
 			{
@@ -63,6 +62,7 @@ public class StartCountScript : MonoBehaviour
 				statScript.endRace = false;
 			    }
 			}
+			whichImage = (int)(whichImage - 1);
 		}
 	}
 	public void OnGUI()
