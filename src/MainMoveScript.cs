@@ -21,7 +21,7 @@ public class MainMoveScript : MonoBehaviour {
  public float forSpeedMod = 0;
  public int forSpeedTimer = 10;
  public int failedTimer = 20;
- public float speedMod = 0;
+ public float speedMod = 1;
  public int speedModTimer = 0;
  public bool speedModded = false;
  public Vector3 moveDirection = Vector3.zero;
@@ -89,7 +89,7 @@ public class MainMoveScript : MonoBehaviour {
     if (speedModTimer > 0)
       speedModTimer = (int)(speedModTimer - 1*Time.deltaTime);
     else {
-      // Once the boost ends speedMod stays at 1; before any boost it is 0 from its default.
+      // Once the boost ends speedMod is back at 1, its default.
       speedMod = 1;
       speedModded = false;
     }
