@@ -123,7 +123,7 @@ namespace UnityEngine {
 					Call(s, "Start");
 			foreach (MonoBehaviour s in scripts)
 				Call(s, "FixedUpdate");
-			foreach (GameObject g in live.ToList()) {
+			foreach (GameObject g in live) {
 				Rigidbody body = g.rigidbody;
 				if (body)
 					g.transform.position += body.velocity * Time.deltaTime;

@@ -63,7 +63,6 @@ namespace UnityEngine {
 
 		internal void Attach(Component c) {
 			c.gameObject = this;
-			c.destroyed = false;
 			components.Add(c);
 			if (live && c is MonoBehaviour)
 				Engine.Call((MonoBehaviour)c, "Awake");
