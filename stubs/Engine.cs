@@ -28,7 +28,7 @@ namespace UnityEngine {
 		static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 		static readonly List<Action> triggers = new List<Action>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
-		static Vector2? click;
+		static bool click;
 		static float wheel;
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace UnityEngine {
 			kept.Clear();
 			started.Clear();
 			triggers.Clear();
-			click = null;
+			click = false;
 			wheel = 0;
 			GUI.Reset();
 			PlayerPrefs.Open(prefsFile);
@@ -68,7 +68,7 @@ namespace UnityEngine {
 		/// <summary>A click at a GUI point in the next frame.</summary>
 		public static void Click(float x, float y) {
 			Hover(x, y);
-			click = GUI.mouse;
+			click = true;
 		}
 
 		/// <summary>The mouse wheel turns dy pixels in the next frame.</summary>
@@ -128,18 +128,18 @@ namespace UnityEngine {
 				if (body)
 					g.transform.position += body.velocity * Time.deltaTime;
 			}
-			foreach (Action trigger in triggers.ToList())
+			foreach (Action trigger in triggers)
 				trigger();
 			triggers.Clear();
 			foreach (MonoBehaviour s in scripts)
 				Call(s, "Update");
-			if (click != null)
+			if (click)
 				GuiPass(scripts, GuiEvent.Click);
 			if (wheel != 0)
 				GuiPass(scripts, GuiEvent.Scroll);
 			drawn.Clear();
 			GuiPass(scripts, GuiEvent.Repaint);
-			click = null;
+			click = false;
 			wheel = 0;
 			EndFrame();
 		}
