@@ -73,9 +73,9 @@ public static class Scenes {
 	static T Add<T>(GameObject holder) where T : Component, new() {
 		T script = holder.AddComponent<T>();
 		foreach (FieldInfo field in typeof(T).GetFields()) {
-			if (field.FieldType == typeof(Texture2D) && field.GetValue(script) == null)
+			if (field.FieldType == typeof(Texture2D))
 				field.SetValue(script, new Texture2D(1, 1) { name = field.Name });
-			if (field.FieldType == typeof(GUIStyle) && field.GetValue(script) == null)
+			if (field.FieldType == typeof(GUIStyle))
 				field.SetValue(script, new GUIStyle());
 		}
 		return script;
