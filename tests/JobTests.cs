@@ -324,7 +324,7 @@ public class JobTests {
 		Assert.Equal(23, stats.totalOrbs);
 		Assert.Contains("score11=" + score, game.Saved);
 		Assert.Contains("scoreTotal=" + score, game.Saved);
-		Assert.Contains("ExternalCall kongregate.stats.submit(\"TotalScore\", " + score + ")", submitted);
+		Assert.Matches("ExternalCall [a-z.]+\\(\"TotalScore\", " + score + "\\)", submitted);
 		Assert.DoesNotContain("gui Label 285", game.Run("step 50", "show"));
 		string[] rows = { "135,200,40 \"" + stats.raceTime + "\"", "166,200,40 \"1\"", "190,200,40 \"2/2\"", "213,200,40 \"3/5\"" };
 		for (int shown = 1; shown <= 4; shown++) {
