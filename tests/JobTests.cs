@@ -93,20 +93,21 @@ public class JobTests {
 	public void UpgradesAreBoughtAssignedAndTakenBack(int row, string ability) {
 		Game game = new Game().ToMenu();
 		PermStatScript stats = Game.Stats;
-		float[] before = { stats.forwardSpeed, stats.verticalSpeed, stats.jumpSpeed, stats.skydiveGravity, stats.timeModify };
+		float[] Abilities() => new[] { stats.forwardSpeed, stats.verticalSpeed, stats.jumpSpeed, stats.skydiveGravity, stats.timeModify };
+		float[] before = Abilities();
 		string bought = game.Run("click 260 25", "step", "click 435 " + row, "step", "show");
 		Assert.Contains("Orbs: 10", bought);
 		Assert.Contains("\"Orb Cost: 20\"", bought);
 		Assert.Contains("m" + ability + "Points=1", game.Saved);
 		string pip = "gui Box 240," + (row - 15) + ",10,30 upgradePip2";
 		Assert.Contains(pip, game.Run("click 360 " + row, "step", "show"));
-		float[] assigned = { stats.forwardSpeed, stats.verticalSpeed, stats.jumpSpeed, stats.skydiveGravity, stats.timeModify };
+		float[] assigned = Abilities();
 		float[] step = { .4f, .2f, .8f, -.4f, .01f };
 		int changed = (row - 110) / 65;
 		for (int i = 0; i < 5; i++)
 			Assert.Equal(before[i] + (i == changed ? step[i] : 0), assigned[i], 4);
 		Assert.DoesNotContain(pip, game.Run("click 210 " + row, "step", "show"));
-		Assert.Equal(before[changed], new[] { stats.forwardSpeed, stats.verticalSpeed, stats.jumpSpeed, stats.skydiveGravity, stats.timeModify }[changed], 4);
+		Assert.Equal(before[changed], Abilities()[changed], 4);
 		Assert.Contains("gui Label 5,60,130,340 \"" + ability.ToUpper() + ":", game.Run("hover 200 " + (row - 30), "step", "show"));
 	}
 
