@@ -69,7 +69,7 @@ public static class Scenes {
 		Race(10 * (level + 1) + index - firstStages[level] + 1);
 	}
 
-	/// <summary>Adds a script, its Texture2D fields given placeholders named after them.</summary>
+	/// <summary>Adds a script: each Texture2D field a placeholder named after it, each GUIStyle a plain one.</summary>
 	static T Add<T>(GameObject holder) where T : Component, new() {
 		T script = holder.AddComponent<T>();
 		foreach (FieldInfo field in typeof(T).GetFields()) {

@@ -16,9 +16,6 @@ namespace UnityEngine {
 		public string text;
 		public string tooltip;
 
-		public GUIContent(string text) : this(text, "") {
-		}
-
 		public GUIContent(string text, string tooltip) {
 			this.text = text;
 			this.tooltip = tooltip;
