@@ -25,6 +25,9 @@ public class PraiseCollectScript : MonoBehaviour {
 
     //show the popup
     showNow = true;
+    showTimer = 200;
+    upTimer = 10;
+    moveUp = 380;
      //SUCCESS sound
     Instantiate(sound1, transform.position, transform.rotation);
     // Each praise counts once, both in memory and in PlayerPrefs, so revisiting shows the popup
