@@ -18,7 +18,7 @@ public class SpeedUpDownScript : MonoBehaviour
 	{
 		if (other.gameObject.tag == "Player")
 		{
-			dynamic mainScript = other.GetComponent("MainMoveScript");
+			MainMoveScript mainScript = (MainMoveScript)other.GetComponent("MainMoveScript");
 			mainScript.speedMod = mainScript.speedMod + speedMod;
 			Instantiate(sound1, transform.position, transform.rotation);
 		}
@@ -31,7 +31,7 @@ public class SpeedUpDownScript : MonoBehaviour
 	{
 		if (other.gameObject.tag == "Player")
 		{
-			dynamic mainScript = other.GetComponent("MainMoveScript");
+			MainMoveScript mainScript = (MainMoveScript)other.GetComponent("MainMoveScript");
 			mainScript.speedModded = true;
 			mainScript.speedModTimer = speedModTimer;
 		}
