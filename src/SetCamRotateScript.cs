@@ -12,14 +12,14 @@ public class SetCamRotateScript : MonoBehaviour
 	public PermStatScript statScript;
 	public SetCamRotateScript()
 	{
-		xRotation = (int)0;
-		twoTimer = (int)0;
-		skydiveBuffer = (int)50;
+		xRotation = 0;
+		twoTimer = 0;
+		skydiveBuffer = 50;
 	}
 	public void Start()
 	{
 		statObj = GameObject.FindWithTag("Stats");
-		statScript = (PermStatScript)(statObj.GetComponent(typeof(PermStatScript)));
+		statScript = (PermStatScript)statObj.GetComponent(typeof(PermStatScript));
 	}
 	public void FixedUpdate()
 	{
@@ -50,7 +50,7 @@ public class SetCamRotateScript : MonoBehaviour
 			// skydive mode stays on.
 			if (statScript.skydiveBuffer < 1)
 			{
-				statScript.xRotation = (int)0;
+				statScript.xRotation = 0;
 				statScript.skydiveControls = false;
 			}
 			// Removes the wind instance this zone spawned on enter.

@@ -12,7 +12,7 @@ public class SoundTriggerScript : MonoBehaviour
 	public SoundTriggerScript()
 	{
 		randIt = false;
-		randNum = (int)0;
+		randNum = 0;
 	}
 	/// <summary>
 	/// Only the Player tag triggers a sound; with randIt off, sound1 always plays.

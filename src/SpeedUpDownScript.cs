@@ -9,7 +9,7 @@ public class SpeedUpDownScript : MonoBehaviour
 	public SpeedUpDownScript()
 	{
 		speedMod = 0f;
-		speedModTimer = (int)500;
+		speedModTimer = 500;
 	}
 	/// <summary>
 	/// Adds to the player's current modifier rather than replacing it, so overlapping zones stack.

@@ -8,7 +8,7 @@ public class SplashScreen2Script : MonoBehaviour
 	public GUIStyle blankStyle1;
 	public SplashScreen2Script()
 	{
-		timer = (int)200;
+		timer = 200;
 	}
 	public void FixedUpdate()
 	{
@@ -22,8 +22,8 @@ public class SplashScreen2Script : MonoBehaviour
 	public void OnGUI()
 	{
 		// Fixed 600x450 pixel layout, not scaled to the screen.
-		GUI.Box(new Rect((float)0, (float)0, (float)600, (float)450), background1, blankStyle1);
-		GUI.Label(new Rect((float)0, (float)55, (float)140, (float)440), "Main Theme Song and Hidden Bonus Tracks created, produced, and used with permission of Composer Rivertone (Alex Sample).\n\nVisit him to check out his other music at www.music.example/rivertone", blankStyle1);
+		GUI.Box(new Rect(0, 0, 600, 450), background1, blankStyle1);
+		GUI.Label(new Rect(0, 55, 140, 440), "Main Theme Song and Hidden Bonus Tracks created, produced, and used with permission of Composer Rivertone (Alex Sample).\n\nVisit him to check out his other music at www.music.example/rivertone", blankStyle1);
 	}
 	public void Main()
 	{

@@ -8,7 +8,7 @@ public class SplashScreenScript : MonoBehaviour
 	public GUIStyle blankStyle1;
 	public SplashScreenScript()
 	{
-		timer = (int)200;
+		timer = 200;
 	}
 	public void FixedUpdate()
 	{
@@ -20,7 +20,7 @@ public class SplashScreenScript : MonoBehaviour
 	}
 	public void OnGUI()
 	{
-		GUI.Box(new Rect((float)0, (float)0, (float)600, (float)450), background1, blankStyle1);
+		GUI.Box(new Rect(0, 0, 600, 450), background1, blankStyle1);
 	}
 	public void Main()
 	{

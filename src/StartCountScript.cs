@@ -17,13 +17,13 @@ public class StartCountScript : MonoBehaviour
 	public StartCountScript()
 	{
 		doneIt = false;
-		timer = (int)20;
-		whichImage = (int)3;
+		timer = 20;
+		whichImage = 3;
 	}
 	public void Start()
 	{
 		statObj = GameObject.FindWithTag("Stats");
-		statScript = (PermStatScript)(statObj.GetComponent(typeof(PermStatScript)));
+		statScript = (PermStatScript)statObj.GetComponent(typeof(PermStatScript));
 	}
 	public void FixedUpdate()
 	{
@@ -36,7 +36,7 @@ public class StartCountScript : MonoBehaviour
 			// Steps run 3, 2, 1, Go, then -1 ends; the first image appears only after the 20-tick
 			// delay, and each image is picked before whichImage counts down to the next.
 			// Each later image shows for 40 physics steps.
-			timer = (int)40;
+			timer = 40;
 			{
 			    int imageIndex = whichImage;
 			    if (imageIndex == 3)
@@ -62,13 +62,13 @@ public class StartCountScript : MonoBehaviour
 				statScript.endRace = false;
 			    }
 			}
-			whichImage = (int)(whichImage - 1);
+			whichImage = whichImage - 1;
 		}
 	}
 	public void OnGUI()
 	{
 		if (!doneIt)
-		GUI.Box(new Rect((float)250, (float)120, (float)100, (float)100), imageShow, blankStyle1);
+		GUI.Box(new Rect(250, 120, 100, 100), imageShow, blankStyle1);
 	}
 	public void Main()
 	{

@@ -15,11 +15,11 @@ public class StartMenuScript : MonoBehaviour
 	}
 	public void OnGUI()
 	{
-		GUI.Label(new Rect((float)160, (float)150, (float)280, (float)60), "To Begin The Thrills, Press. . . ", blankStyle1);
-		GUI.Box(new Rect((float)250, (float)240, (float)100, (float)40), startButton, blankStyle1);
+		GUI.Label(new Rect(160, 150, 280, 60), "To Begin The Thrills, Press. . . ", blankStyle1);
+		GUI.Box(new Rect(250, 240, 100, 40), startButton, blankStyle1);
 		// The invisible button sits exactly over the boxed start image so the image acts as the
 		// button.
-		if (GUI.Button(new Rect((float)250, (float)240, (float)100, (float)40), "START", blankStyle1))
+		if (GUI.Button(new Rect(250, 240, 100, 40), "START", blankStyle1))
 		{
 			// LoadLevel takes effect after this frame, so the sounds below are still spawned.
 			Application.LoadLevel("LevelMenu");

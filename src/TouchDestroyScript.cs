@@ -11,7 +11,7 @@ public class TouchDestroyScript : MonoBehaviour
 	public void Start()
 	{
 		statObj = GameObject.FindWithTag("Stats");
-		statScript = (PermStatScript)(statObj.GetComponent(typeof(PermStatScript)));
+		statScript = (PermStatScript)statObj.GetComponent(typeof(PermStatScript));
 	}
 	public void OnTriggerEnter(Collider other)
 	{
