@@ -297,104 +297,103 @@ public class LevelMenuGUIScript : MonoBehaviour
 	public void SetTip()
 	{
 		this.randNum = UnityEngine.Random.Range(0, 25);
-		int tipIndex = this.randNum;
-		if (tipIndex == 0)
+		if (this.randNum == 0)
 		{
 			this.showTip = "Some parts of certain Levels are not accessable without Upgrades. Earn Orbs, and return later.";
 		}
-		else if (tipIndex == 1)
+		else if (this.randNum == 1)
 		{
 			this.showTip = "Found a hidden section or rare Praise? Post up directions, and share with your fellow PMFers!";
 		}
-		else if (tipIndex == 2)
+		else if (this.randNum == 2)
 		{
 			this.showTip = "Think you are an Ace PMF? Have the fastest run for a Level? Post a video and prove it.";
 		}
-		else if (tipIndex == 3)
+		else if (this.randNum == 3)
 		{
 			this.showTip = "Collected Praise adds to your over-all High Score. Gotta collect them all!";
 		}
-		else if (tipIndex == 4)
+		else if (this.randNum == 4)
 		{
 			this.showTip = "Some environmental hazards will cause you to fail on touch. If it looks dangerous, avoid it!";
 		}
-		else if (tipIndex == 5)
+		else if (this.randNum == 5)
 		{
 			this.showTip = "Your total Orbs, Praise collected, Levels unlocked, and Upgrade Points will save between game sessions.";
 		}
-		else if (tipIndex == 6)
+		else if (this.randNum == 6)
 		{
 			this.showTip = "Hidden areas, short-cuts, and secrets abound. Keep an eye out for them as you play.";
 		}
-		else if (tipIndex == 7)
+		else if (this.randNum == 7)
 		{
 			this.showTip = "You can + or - out purchased Upgrade Points from an Ability between Levels. Sometimes top speed is not the best thing.";
 		}
-		else if (tipIndex == 8)
+		else if (this.randNum == 8)
 		{
 			this.showTip = "Reckless Speed is inspired by 'Runner' games like Canabalt, Bit.Trip Runner, and Run. Be sure to play them. You won't regret it.";
 		}
-		else if (tipIndex == 9)
+		else if (this.randNum == 9)
 		{
 			this.showTip = "Get a Perfect Run on all of the Stages of a Level, and you might get a challenging surprise!";
 		}
-		else if (tipIndex == 10)
+		else if (this.randNum == 10)
 		{
 			this.showTip = "A few select, rare Praise do more than just add to your collection. Try clicking on them in the menu, and some may surprise you.";
 		}
-		else if (tipIndex == 11)
+		else if (this.randNum == 11)
 		{
 			this.showTip = "Can't find all the Orbs of a Stage? The missing ones might be Bonus Rewards for getting a good enough finish time.";
 		}
-		else if (tipIndex == 12)
+		else if (this.randNum == 12)
 		{
 			this.showTip = "Try something reckless and daring. It is the only way to find hidden secrets like rare Praise or alternate paths.";
 		}
-		else if (tipIndex == 13)
+		else if (this.randNum == 13)
 		{
 			this.showTip = "PMFer is an acronym that stands for Perpetually Moving Forward, and NOT Pretty Mother-#$@*er.";
 		}
-		else if (tipIndex == 14)
+		else if (this.randNum == 14)
 		{
 			this.showTip = "Have one of the best High Scores? You should be very proud. Doing well in Reckless Speed takes a lot of skill and talent.";
 		}
-		else if (tipIndex == 15)
+		else if (this.randNum == 15)
 		{
 			this.showTip = "Getting a Perfect Run takes a lot of skill, work, and retries. Only the best can manage it. This shouldn't stop the average PMFer from enjoying a less-than-Perfect Run.";
 		}
-		else if (tipIndex == 16)
+		else if (this.randNum == 16)
 		{
 			this.showTip = "Future Map Packs are planned and already in the works. Come back often, and keep an eye out for completely new Levels and Stages.";
 		}
-		else if (tipIndex == 17)
+		else if (this.randNum == 17)
 		{
 			this.showTip = "Some spots require precision maneuvering, which is difficult to do at fast speeds. The S or down arrow key are your friends.";
 		}
-		else if (tipIndex == 18)
+		else if (this.randNum == 18)
 		{
 			this.showTip = "Not able to move left/right, accelerate, and jump all at once? This is likely due to your keyboard\'s key mapping. Use the alternate control scheme.";
 		}
-		else if (tipIndex == 19)
+		else if (this.randNum == 19)
 		{
 			this.showTip = "Which is your favorite Stage? Post up, and let us know so we can make more similar to it.";
 		}
-		else if (tipIndex == 20)
+		else if (this.randNum == 20)
 		{
 			this.showTip = "The thrills not quite thrilling enough for you? Even the difficult stages too easy? Try doing them at full Upgrades. The extra speed will thrill you.";
 		}
-		else if (tipIndex == 21)
+		else if (this.randNum == 21)
 		{
 			this.showTip = "Like the music? So do we! Go visit the Artist, NovaPulse (Sam Example), at www.novapulse.example to enjoy some of his other excellent tracks.";
 		}
-		else if (tipIndex == 22)
+		else if (this.randNum == 22)
 		{
 			this.showTip = "Are you so rhidonculously skilled that you managed to get Perfect Runs on every stage? I want to hang with you, because you\'re AMAZING!";
 		}
-		else if (tipIndex == 23)
+		else if (this.randNum == 23)
 		{
 			this.showTip = "Found one of the secret Ninja Stages? Be prepared for SERIOUS difficulty. They are designed to be hard, unforgiving, and meant for only the skilled.";
 		}
-		else if (tipIndex == 24)
+		else if (this.randNum == 24)
 		{
 			this.showTip = "You only get Bonus Orbs at the end of a Stage if you have a low enough Completion Time. Try upgrading your Time Ability; this will make it easier to get the Bonus Orbs.";
 		}
@@ -423,28 +422,27 @@ public class LevelMenuGUIScript : MonoBehaviour
 				// ten-step delay. whichSet still rises past 6, but no branch matches it and
 				// setLevels is already false by then.
 				this.lvlTimer = 10;
-				int set = this.whichSet;
-				if (set == 1)
+				if (this.whichSet == 1)
 				{
 					this.oneShow = true;
 				}
-				else if (set == 2)
+				else if (this.whichSet == 2)
 				{
 					this.twoShow = true;
 				}
-				else if (set == 3)
+				else if (this.whichSet == 3)
 				{
 					this.threeShow = true;
 				}
-				else if (set == 4)
+				else if (this.whichSet == 4)
 				{
 					this.fourShow = true;
 				}
-				else if (set == 5)
+				else if (this.whichSet == 5)
 				{
 					this.fiveShow = true;
 				}
-				else if (set == 6)
+				else if (this.whichSet == 6)
 				{
 					this.sixShow = true;
 					this.setLevels = false;
@@ -591,20 +589,19 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 			// Only values 1 to 4 draw a Level page. Any other value shows just the arrows.
-			int level = this.whichLevel;
-			if (level == 1)
+			if (this.whichLevel == 1)
 			{
 				this.LevelOne();
 			}
-			else if (level == 2)
+			else if (this.whichLevel == 2)
 			{
 				this.LevelTwo();
 			}
-			else if (level == 3)
+			else if (this.whichLevel == 3)
 			{
 				this.LevelThree();
 			}
-			else if (level == 4)
+			else if (this.whichLevel == 4)
 			{
 				this.LevelFour();
 			}
@@ -949,12 +946,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 	public void LevelOne()
 	{
 		GUI.Box(new Rect(280f, 60f, 150f, 80f), this.lvlOneBar, this.blankStyle1);
-		int stage = this.whichStage;
-		if (stage == 0)
+		if (this.whichStage == 0)
 		{
 			GUI.Label(new Rect(5f, 65f, 200f, 350f), "Beginner Thrills - Tutorial Level\n\nThese first stages will teach you about the controls, game mechanics, scoring, and just what type of heart-pounding thrills await you in later levels.\n\nYou will also earn your first Orbs, here. These, you can use to unlock other stages or improve your Abilities in the Upgrades menu.\n\nClick on one of the stages to the right to select it, and then click START LEVEL to begin playing the level.\n\nTo switch to a different set of stages, use the arrows to select them.\n\nEnjoy the Thrills, PMFer");
 		}
-		else if (stage == 1)
+		else if (this.whichStage == 1)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlOneOne, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Welcome to Reckless Speed!\n\nLearn the Basics, here. This stage will teach you how to move and introduce you to your first thrills.\n\nDifficulty: Simple\n\nScore: ", this.statScript.score11));
@@ -965,7 +961,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Tutorial1");
 			}
 		}
-		else if (stage == 2)
+		else if (this.whichStage == 2)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlOneTwo, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The second Tutorial stage. This one explains a few more elements, as well as introduces the excellent skydive mechanic!\n\nDifficulty: Simple\n\nScore: ", this.statScript.score12));
@@ -976,7 +972,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Tutorial2");
 			}
 		}
-		else if (stage == 3)
+		else if (this.whichStage == 3)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlOneThree, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The third Tutorial Stage. The lessons are over. Get ready to put all you learned to the test. This stage eases you in to the speed and thrills. You are going to enjoy this!\n\nDifficulty: Easy\n\nScore: ", this.statScript.score13));
@@ -987,7 +983,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Tutorial3");
 			}
 		}
-		else if (stage == 4)
+		else if (this.whichStage == 4)
 		{
 			// Stage 4 is reachable only through the button further down, and that button needs all
 			// three earlier stages to have a run value above 0.
@@ -1042,12 +1038,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 	public void LevelTwo()
 	{
 		GUI.Box(new Rect(280f, 60f, 150f, 80f), this.lvlTwoBar, this.blankStyle1);
-		int stage = this.whichStage;
-		if (stage == 0)
+		if (this.whichStage == 0)
 		{
 			GUI.Label(new Rect(5f, 65f, 200f, 350f), "The old, abandoned Skyvane Tower\n\nAges ago, it was a wonder of construction; reaching up into low orbit. Now, though, it is just your newest playground.\n\nThe mechanical construct still runs, but not well. Large Skydive segments and dynamic Running segments abound in these Stages.\n\nGet ready for a whole new set of thrills, PMFer");
 		}
-		else if (stage == 1)
+		else if (this.whichStage == 1)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlTwoOne, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Top of the World\n\nStart at the top of Skyvane Tower, and work your way down. Several smaller Skydive and Run segments.\n\nDifficulty: Medium\n\nScore: ", this.statScript.score21));
@@ -1058,7 +1053,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Skyvane11");
 			}
 		}
-		else if (stage == 2)
+		else if (this.whichStage == 2)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlTwoTwo, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Chasm\n\nSurprises, and large open drops await. Falling through the Chasm is like falling through a spider web.\n\nDifficulty:  Hard\n\nScore: ", this.statScript.score22));
@@ -1089,7 +1084,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 3)
+		else if (this.whichStage == 3)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlTwoThree, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Earthbound Steps\n\nThis is a quick descent downward. Tons of small Skydive segments followed by short run segments.\n\nDifficulty: Easy\n\nScore: ", this.statScript.score23));
@@ -1118,7 +1113,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 4)
+		else if (this.whichStage == 4)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlTwoFour, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Gear Passage\n\nLong stretches of Run segments filled with moving gears. The occasional Skydive segment.\n\nDifficulty: Medium\n\nScore: ", this.statScript.score24));
@@ -1146,7 +1141,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 5)
+		else if (this.whichStage == 5)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlTwoFive, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("SECRET NINJA LEVEL!\n\nYou are AMAZING! Just finding this Stage is a feat. Only the absolute best can beat it. Can you?\n\nDifficulty: Most Extreme\n\nScore: ", this.statScript.score25));
@@ -1197,12 +1192,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 	public void LevelThree()
 	{
 		GUI.Box(new Rect(280f, 60f, 150f, 80f), this.lvlThreeBar, this.blankStyle1);
-		int stage = this.whichStage;
-		if (stage == 0)
+		if (this.whichStage == 0)
 		{
 			GUI.Label(new Rect(5f, 65f, 200f, 350f), "The Pyre Corp\'s lutetium mines are a prime running grounds for any PMFer seeking new thrills.\n\nProduction has been stopped, and the mines are abandoned. They are, still, very dangerous though.\n\nThey are filled with environmental dangers, and primarily composed of long Running segments.");
 		}
-		else if (stage == 1)
+		else if (this.whichStage == 1)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlThreeOne, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Mine Entrance\n\nYou will get your first taste of the mines, here. Tight quarters and dangerous obstacles await. Only Running segments.\n\nDifficulty: Medium\n\nScore: ", this.statScript.score31));
@@ -1213,7 +1207,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Pyre1");
 			}
 		}
-		else if (stage == 2)
+		else if (this.whichStage == 2)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlThreeTwo, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Path of Fire\n\nNarrow walkways and flames abound. Only Running segments.\n\nDifficulty:  Easy\n\nScore: ", this.statScript.score32));
@@ -1239,7 +1233,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 3)
+		else if (this.whichStage == 3)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlThreeThree, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Sea of Flames\n\nLarge sections of lava, with islands of safety to jump on. Lots of difficult jumps. Mostly Run segments with one Skydive segment.\n\nDifficulty: Hard\n\nScore: ", this.statScript.score33));
@@ -1266,7 +1260,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 4)
+		else if (this.whichStage == 4)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlThreeFour, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Hot-foot Pass\n\nFlames shoot from under foot, making each step treacherous. Keep a watchful eye out for environmental hazards. Only Running segments.\n\nDifficulty: Medium\n\nScore: ", this.statScript.score34));
@@ -1294,7 +1288,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 5)
+		else if (this.whichStage == 5)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlThreeFive, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("SECRET NINJA LEVEL!\n\nYou are AMAZING! Just finding this Stage is a feat. Only the absolute best can beat it. Can you?\n\nDifficulty: Most Extreme\n\nScore: ", this.statScript.score35));
@@ -1345,12 +1339,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 	public void LevelFour()
 	{
 		GUI.Box(new Rect(280f, 60f, 150f, 80f), this.lvlFourBar, this.blankStyle1);
-		int stage = this.whichStage;
-		if (stage == 0)
+		if (this.whichStage == 0)
 		{
 			GUI.Label(new Rect(5f, 65f, 200f, 350f), "The Grid is a physical representation of the Web, created to allow more interaction with the digital world. Unfortunately, the project failed. Too many users found it alien, heartless, and more than a little dangerous.\n\nNow, it is a running ground for any daring PMFers. Due to the ever-changing nature of the Web, the Grid tracks are never exactly as they were the time before. With each run, they change; some only slightly and some dramatically.\n\nMostly Running segments with light Skydive segments.");
 		}
-		else if (stage == 1)
+		else if (this.whichStage == 1)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlFourOne, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Interface\n\nThis is the entry point into the Grid. Only changes slightly each play. Beware the Razor Lights. Running segments only.\n\nDifficulty: Easy\n\nScore: ", this.statScript.score41));
@@ -1361,7 +1354,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				Application.LoadLevel("Grid1");
 			}
 		}
-		else if (stage == 2)
+		else if (this.whichStage == 2)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlFourTwo, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Chimera\n\nA sector of the Grid that is constantly changing. Different paths will open up each run-through. Running segments only.\n\nDifficulty:  Medium\n\nScore: ", this.statScript.score42));
@@ -1388,7 +1381,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 3)
+		else if (this.whichStage == 3)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlFourThree, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("Lightspeed Path\n\nSpeed and light are prime, here. Watch out for the Razor Lights. Mostly Running segments with light Skydive segments.\n\nDifficulty: Medium\n\nScore: ", this.statScript.score43));
@@ -1415,7 +1408,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 4)
+		else if (this.whichStage == 4)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlFourFour, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("The Razors Edge\n\nThe very edge of the Grid. Changes often, with lots of Razor Lights. Running segments, only.\n\nDifficulty: Hard\n\nScore: ", this.statScript.score44));
@@ -1442,7 +1435,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				}
 			}
 		}
-		else if (stage == 5)
+		else if (this.whichStage == 5)
 		{
 			GUI.Box(new Rect(41f, 65f, 128f, 128f), this.lvlFourFive, this.blankStyle1);
 			GUI.Label(new Rect(5f, 200f, 200f, 150f), RuntimeServices.op_Addition("SECRET NINJA LEVEL!\n\nYou are AMAZING! Just finding this Stage is a feat. Only the absolute best can beat it. Can you?\n\nDifficulty: Most Extreme\n\nScore: ", this.statScript.score45));

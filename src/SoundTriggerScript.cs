@@ -25,25 +25,22 @@ public class SoundTriggerScript : MonoBehaviour
 				// The integer overload excludes the upper bound, so this yields 1 to 4, one per
 				// sound slot.
 				randNum = Random.Range(1, 5);
-				{
-				    int soundIndex = randNum;
-				    if (soundIndex == 1)
+				    if (randNum == 1)
 				    {
 					Instantiate(sound1, transform.position, transform.rotation);
 				    }
-				    else if (soundIndex == 2)
+				    else if (randNum == 2)
 				    {
 					Instantiate(sound2, transform.position, transform.rotation);
 				    }
-				    else if (soundIndex == 3)
+				    else if (randNum == 3)
 				    {
 					Instantiate(sound3, transform.position, transform.rotation);
 				    }
-				    else if (soundIndex == 4)
+				    else if (randNum == 4)
 				    {
 					Instantiate(sound4, transform.position, transform.rotation);
 				    }
-				}
 				}
 				else
 				Instantiate(sound1, transform.position, transform.rotation);

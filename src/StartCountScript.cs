@@ -37,31 +37,28 @@ public class StartCountScript : MonoBehaviour
 			// delay, and each image is picked before whichImage counts down to the next.
 			// Each later image shows for 40 physics steps.
 			timer = 40;
-			{
-			    int imageIndex = whichImage;
-			    if (imageIndex == 3)
+			    if (whichImage == 3)
 			    {
 				imageShow = image3;
 			    }
-			    else if (imageIndex == 2)
+			    else if (whichImage == 2)
 			    {
 				imageShow = image2;
 			    }
-			    else if (imageIndex == 1)
+			    else if (whichImage == 1)
 			    {
 				imageShow = image1;
 			    }
-			    else if (imageIndex == 0)
+			    else if (whichImage == 0)
 			    {
 				imageShow = imageGo;
 			    }
-			    else if (imageIndex == -1)
+			    else if (whichImage == -1)
 			    {
 				doneIt = true;
 				// Releases the race when the countdown finishes.
 				statScript.endRace = false;
 			    }
-			}
 			whichImage = whichImage - 1;
 		}
 	}
