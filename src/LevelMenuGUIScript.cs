@@ -185,11 +185,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 		// first member access throws. PermStatScript holds every value this menu reads and writes,
 		// and the purchase handlers save parts of it to PlayerPrefs.
 		this.statObj = GameObject.FindWithTag("Stats");
-		this.statScript = (PermStatScript)((Component)this.statObj.GetComponent(typeof(PermStatScript))) as PermStatScript;
+		this.statScript = (PermStatScript)this.statObj.GetComponent(typeof(PermStatScript));
 		this.musicObj = GameObject.FindWithTag("Music");
 		// Music is only reset to the menu level when it is not muted. A volume of 0 stays 0, so a
 		// mute chosen earlier survives entering this menu.
-		if ((double)this.musicObj.audio.volume > 0)
+		if (this.musicObj.audio.volume > 0)
 		{
 			this.musicObj.audio.volume = 0.08f;
 		}
@@ -203,11 +203,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 		// An Orb price is 10 per point already bought, plus 10. With 0 bought it costs 10, with 2
 		// bought it costs 30, and the fifth and last purchase costs 50. Buying all five points for
 		// one Ability costs 150 Orbs.
-		this.speedCost = checked(unchecked(this.statScript.mSpeedPoints * 10) + 10);
-		this.strafeCost = checked(unchecked(this.statScript.mStrafePoints * 10) + 10);
-		this.jumpCost = checked(unchecked(this.statScript.mJumpPoints * 10) + 10);
-		this.gravityCost = checked(unchecked(this.statScript.mGravityPoints * 10) + 10);
-		this.timeCost = checked(unchecked(this.statScript.mTimePoints * 10) + 10);
+		this.speedCost = this.statScript.mSpeedPoints * 10 + 10;
+		this.strafeCost = this.statScript.mStrafePoints * 10 + 10;
+		this.jumpCost = this.statScript.mJumpPoints * 10 + 10;
+		this.gravityCost = this.statScript.mGravityPoints * 10 + 10;
+		this.timeCost = this.statScript.mTimePoints * 10 + 10;
 		this.SetTip();
 		// A stage with a run value above 0 swaps its icon for the P variant. The swap changes the
 		// field itself, so it lasts for the life of this component.
@@ -414,7 +414,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				// The cast to int truncates, so any deltaTime under 1 takes exactly one off per
 				// fixed step. For example, 10 - 0.02 = 9.98 becomes 9, so a full count from 10 to
 				// 0 lasts ten fixed steps whatever the timestep is.
-				this.lvlTimer = checked((int)(unchecked((double)this.lvlTimer - 1 * (double)Time.deltaTime)));
+				this.lvlTimer = (int)(this.lvlTimer - 1 * Time.deltaTime);
 			}
 			else
 			{
@@ -447,7 +447,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 					this.sixShow = true;
 					this.setLevels = false;
 				}
-				this.whichSet = checked(this.whichSet + 1);
+				this.whichSet = this.whichSet + 1;
 			}
 		}
 		return;
@@ -512,11 +512,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 		}
 		// The mute toggle uses volume itself as its state. Any positive volume shows mute1, and 0
 		// shows mute2. Unmuting always restores 0.08, the same level Start sets.
-		if ((double)this.musicObj.audio.volume > 0)
+		if (this.musicObj.audio.volume > 0)
 		{
 			if (GUI.Button(new Rect(540f, 410f, 60f, 40f), this.mute1, this.blankStyle1))
 			{
-				this.musicObj.audio.volume = (float)0;
+				this.musicObj.audio.volume = 0f;
 				// Muting is what awards the Tone Deaf Praise. The check keeps a value already
 				// above 1 from being lowered back to 1.
 				if (this.statScript.pToneDeaf < 1)
@@ -550,8 +550,8 @@ public class LevelMenuGUIScript : MonoBehaviour
 				UnityEngine.Object.Instantiate(this.chime4, this.transform.position, this.transform.rotation);
 				// Moves the menu copy and the saved copy of whichLevel together, then resets the
 				// stage view and restarts the staggered reveal. Below 1 it wraps to 4.
-				this.whichLevel = checked(this.whichLevel - 1);
-				this.statScript.whichLevel = checked(this.statScript.whichLevel - 1);
+				this.whichLevel = this.whichLevel - 1;
+				this.statScript.whichLevel = this.statScript.whichLevel - 1;
 				this.whichStage = 0;
 				this.whichSet = 1;
 				this.setLevels = true;
@@ -571,8 +571,8 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(440f, 60f, 40f, 80f), this.rightArrow, this.blankStyle1))
 			{
 				UnityEngine.Object.Instantiate(this.chime4, this.transform.position, this.transform.rotation);
-				this.whichLevel = checked(this.whichLevel + 1);
-				this.statScript.whichLevel = checked(this.statScript.whichLevel + 1);
+				this.whichLevel = this.whichLevel + 1;
+				this.statScript.whichLevel = this.statScript.whichLevel + 1;
 				this.whichStage = 0;
 				this.whichSet = 1;
 				this.setLevels = true;
@@ -624,9 +624,9 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(190f, 90f, 40f, 40f), "-", this.blankStyle1) && this.statScript.speedUpgrade > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime1, this.transform.position, this.transform.rotation);
-				this.statScript.speedUpgrade = checked(this.statScript.speedUpgrade - 1);
-				this.statScript.speedPoints = checked(this.statScript.speedPoints + 1);
-				this.statScript.forwardSpeed = ((float)(this.statScript.forwardSpeed - 0.4f));
+				this.statScript.speedUpgrade = this.statScript.speedUpgrade - 1;
+				this.statScript.speedPoints = this.statScript.speedPoints + 1;
+				this.statScript.forwardSpeed = this.statScript.forwardSpeed - 0.4f;
 			}
 			// The empty pips are drawn first and the filled ones on top. Pip n shows filled when
 			// the assigned count is greater than n - 1, so the row holds at most five.
@@ -658,9 +658,9 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(340f, 90f, 40f, 40f), "+", this.blankStyle1) && this.statScript.speedPoints > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-				this.statScript.speedUpgrade = checked(this.statScript.speedUpgrade + 1);
-				this.statScript.speedPoints = checked(this.statScript.speedPoints - 1);
-				this.statScript.forwardSpeed = ((float)(this.statScript.forwardSpeed + 0.4f));
+				this.statScript.speedUpgrade = this.statScript.speedUpgrade + 1;
+				this.statScript.speedPoints = this.statScript.speedPoints - 1;
+				this.statScript.forwardSpeed = this.statScript.forwardSpeed + 0.4f;
 			}
 			// mSpeedPoints counts points bought, whether assigned or not. The purchase button
 			// disappears once it reaches 5.
@@ -671,16 +671,16 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(385f, 90f, 100f, 40f), this.costButton, this.blankStyle1) && !(this.statScript.totalOrbs < this.speedCost))
 				{
 					UnityEngine.Object.Instantiate(this.gong, this.transform.position, this.transform.rotation);
-					this.statScript.speedPoints = checked(this.statScript.speedPoints + 1);
-					this.statScript.mSpeedPoints = checked(this.statScript.mSpeedPoints + 1);
+					this.statScript.speedPoints = this.statScript.speedPoints + 1;
+					this.statScript.mSpeedPoints = this.statScript.mSpeedPoints + 1;
 					// Only the bought count and the Orb total go to PlayerPrefs. Assigned and
 					// spare counts and the speed value are changed only on the stats object.
 					PlayerPrefs.SetInt("mSpeedPoints", this.statScript.mSpeedPoints);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - this.speedCost);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - this.speedCost;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					// The price is worked out again after the count rises, so the label below
 					// already shows the next price in the same frame.
-					this.speedCost = checked(unchecked(this.statScript.mSpeedPoints * 10) + 10);
+					this.speedCost = this.statScript.mSpeedPoints * 10 + 10;
 				}
 				// Text label laid over the cost button's texture. The button carries only the
 				// image and the click.
@@ -694,11 +694,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(190f, 155f, 40f, 40f), "-", this.blankStyle1) && this.statScript.strafeUpgrade > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime1, this.transform.position, this.transform.rotation);
-				this.statScript.strafeUpgrade = checked(this.statScript.strafeUpgrade - 1);
-				this.statScript.strafePoints = checked(this.statScript.strafePoints + 1);
+				this.statScript.strafeUpgrade = this.statScript.strafeUpgrade - 1;
+				this.statScript.strafePoints = this.statScript.strafePoints + 1;
 				// Strafe changes verticalSpeed by 0.2 per point, with - and + mirror images of
 				// each other.
-				this.statScript.verticalSpeed = ((float)(this.statScript.verticalSpeed - 0.2f));
+				this.statScript.verticalSpeed = this.statScript.verticalSpeed - 0.2f;
 			}
 			GUI.Box(new Rect(240f, 160f, 10f, 30f), this.upgradePip, this.blankStyle1);
 			GUI.Box(new Rect(260f, 160f, 10f, 30f), this.upgradePip, this.blankStyle1);
@@ -728,23 +728,23 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(340f, 155f, 40f, 40f), "+", this.blankStyle1) && this.statScript.strafePoints > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-				this.statScript.strafeUpgrade = checked(this.statScript.strafeUpgrade + 1);
-				this.statScript.strafePoints = checked(this.statScript.strafePoints - 1);
-				this.statScript.verticalSpeed = ((float)(this.statScript.verticalSpeed + 0.2f));
+				this.statScript.strafeUpgrade = this.statScript.strafeUpgrade + 1;
+				this.statScript.strafePoints = this.statScript.strafePoints - 1;
+				this.statScript.verticalSpeed = this.statScript.verticalSpeed + 0.2f;
 			}
 			if (this.statScript.mStrafePoints < 5)
 			{
 				if (GUI.Button(new Rect(385f, 155f, 100f, 40f), this.costButton, this.blankStyle1) && !(this.statScript.totalOrbs < this.strafeCost))
 				{
 					UnityEngine.Object.Instantiate(this.gong, this.transform.position, this.transform.rotation);
-					this.statScript.strafePoints = checked(this.statScript.strafePoints + 1);
-					this.statScript.mStrafePoints = checked(this.statScript.mStrafePoints + 1);
+					this.statScript.strafePoints = this.statScript.strafePoints + 1;
+					this.statScript.mStrafePoints = this.statScript.mStrafePoints + 1;
 					// Unlike Speed, this branch takes the Orbs before saving the bought count.
 					// Both values are written in the same click, so the stored result is the same.
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - this.strafeCost);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - this.strafeCost;
 					PlayerPrefs.SetInt("mStrafePoints", this.statScript.mStrafePoints);
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
-					this.strafeCost = checked(unchecked(this.statScript.mStrafePoints * 10) + 10);
+					this.strafeCost = this.statScript.mStrafePoints * 10 + 10;
 				}
 				GUI.Label(new Rect(385f, 155f, 100f, 40f), RuntimeServices.op_Addition("Orb Cost: ", this.strafeCost), this.blankStyle1);
 				GUI.Label(new Rect(385f, 155f, 100f, 40f), new GUIContent(string.Empty, "This is the Orb price for purchasing 1 Upgrade Point for Strafe.\n\nOnce you have purchased the Point, you need to assign it by clicking the +.\n\nYou can, also, remove assigned points with - as well as replace removed points with the + later."));
@@ -756,10 +756,10 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(190f, 220f, 40f, 40f), "-", this.blankStyle1) && this.statScript.jumpUpgrade > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime1, this.transform.position, this.transform.rotation);
-				this.statScript.jumpUpgrade = checked(this.statScript.jumpUpgrade - 1);
-				this.statScript.jumpPoints = checked(this.statScript.jumpPoints + 1);
+				this.statScript.jumpUpgrade = this.statScript.jumpUpgrade - 1;
+				this.statScript.jumpPoints = this.statScript.jumpPoints + 1;
 				// Jump moves jumpSpeed by 0.8 per point.
-				this.statScript.jumpSpeed = ((float)(this.statScript.jumpSpeed - 0.8f));
+				this.statScript.jumpSpeed = this.statScript.jumpSpeed - 0.8f;
 			}
 			GUI.Box(new Rect(240f, 225f, 10f, 30f), this.upgradePip, this.blankStyle1);
 			GUI.Box(new Rect(260f, 225f, 10f, 30f), this.upgradePip, this.blankStyle1);
@@ -789,21 +789,21 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(340f, 220f, 40f, 40f), "+", this.blankStyle1) && this.statScript.jumpPoints > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-				this.statScript.jumpUpgrade = checked(this.statScript.jumpUpgrade + 1);
-				this.statScript.jumpPoints = checked(this.statScript.jumpPoints - 1);
-				this.statScript.jumpSpeed = ((float)(this.statScript.jumpSpeed + 0.8f));
+				this.statScript.jumpUpgrade = this.statScript.jumpUpgrade + 1;
+				this.statScript.jumpPoints = this.statScript.jumpPoints - 1;
+				this.statScript.jumpSpeed = this.statScript.jumpSpeed + 0.8f;
 			}
 			if (this.statScript.mJumpPoints < 5)
 			{
 				if (GUI.Button(new Rect(385f, 220f, 100f, 40f), this.costButton, this.blankStyle1) && !(this.statScript.totalOrbs < this.jumpCost))
 				{
 					UnityEngine.Object.Instantiate(this.gong, this.transform.position, this.transform.rotation);
-					this.statScript.jumpPoints = checked(this.statScript.jumpPoints + 1);
-					this.statScript.mJumpPoints = checked(this.statScript.mJumpPoints + 1);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - this.jumpCost);
+					this.statScript.jumpPoints = this.statScript.jumpPoints + 1;
+					this.statScript.mJumpPoints = this.statScript.mJumpPoints + 1;
+					this.statScript.totalOrbs = this.statScript.totalOrbs - this.jumpCost;
 					PlayerPrefs.SetInt("mJumpPoints", this.statScript.mJumpPoints);
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
-					this.jumpCost = checked(unchecked(this.statScript.mJumpPoints * 10) + 10);
+					this.jumpCost = this.statScript.mJumpPoints * 10 + 10;
 				}
 				GUI.Label(new Rect(385f, 220f, 100f, 40f), RuntimeServices.op_Addition("Orb Cost: ", this.jumpCost), this.blankStyle1);
 				GUI.Label(new Rect(385f, 220f, 100f, 40f), new GUIContent(string.Empty, "This is the Orb price for purchasing 1 Upgrade Point for Jump.\n\nOnce you have purchased the Point, you need to assign it by clicking the +.\n\nYou can, also, remove assigned points with - as well as replace removed points with the + later."));
@@ -815,12 +815,12 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(190f, 285f, 40f, 40f), "-", this.blankStyle1) && this.statScript.gravityUpgrade > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime1, this.transform.position, this.transform.rotation);
-				this.statScript.gravityUpgrade = checked(this.statScript.gravityUpgrade - 1);
-				this.statScript.gravityPoints = checked(this.statScript.gravityPoints + 1);
+				this.statScript.gravityUpgrade = this.statScript.gravityUpgrade - 1;
+				this.statScript.gravityPoints = this.statScript.gravityPoints + 1;
 				// For Gravity, - adds 0.4 to skydiveGravity and + subtracts it, the reverse sign
 				// of the other Abilities. The pair still cancels out when a point is removed and
 				// later put back.
-				this.statScript.skydiveGravity = ((float)(this.statScript.skydiveGravity + 0.4f));
+				this.statScript.skydiveGravity = this.statScript.skydiveGravity + 0.4f;
 			}
 			GUI.Box(new Rect(240f, 290f, 10f, 30f), this.upgradePip, this.blankStyle1);
 			GUI.Box(new Rect(260f, 290f, 10f, 30f), this.upgradePip, this.blankStyle1);
@@ -850,21 +850,21 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(340f, 285f, 40f, 40f), "+", this.blankStyle1) && this.statScript.gravityPoints > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-				this.statScript.gravityUpgrade = checked(this.statScript.gravityUpgrade + 1);
-				this.statScript.gravityPoints = checked(this.statScript.gravityPoints - 1);
-				this.statScript.skydiveGravity = ((float)(this.statScript.skydiveGravity - 0.4f));
+				this.statScript.gravityUpgrade = this.statScript.gravityUpgrade + 1;
+				this.statScript.gravityPoints = this.statScript.gravityPoints - 1;
+				this.statScript.skydiveGravity = this.statScript.skydiveGravity - 0.4f;
 			}
 			if (this.statScript.mGravityPoints < 5)
 			{
 				if (GUI.Button(new Rect(385f, 285f, 100f, 40f), this.costButton, this.blankStyle1) && !(this.statScript.totalOrbs < this.gravityCost))
 				{
 					UnityEngine.Object.Instantiate(this.gong, this.transform.position, this.transform.rotation);
-					this.statScript.gravityPoints = checked(this.statScript.gravityPoints + 1);
-					this.statScript.mGravityPoints = checked(this.statScript.mGravityPoints + 1);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - this.gravityCost);
+					this.statScript.gravityPoints = this.statScript.gravityPoints + 1;
+					this.statScript.mGravityPoints = this.statScript.mGravityPoints + 1;
+					this.statScript.totalOrbs = this.statScript.totalOrbs - this.gravityCost;
 					PlayerPrefs.SetInt("mGravityPoints", this.statScript.mGravityPoints);
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
-					this.gravityCost = checked(unchecked(this.statScript.mGravityPoints * 10) + 10);
+					this.gravityCost = this.statScript.mGravityPoints * 10 + 10;
 				}
 				GUI.Label(new Rect(385f, 285f, 100f, 40f), RuntimeServices.op_Addition("Orb Cost: ", this.gravityCost), this.blankStyle1);
 				GUI.Label(new Rect(385f, 285f, 100f, 40f), new GUIContent(string.Empty, "This is the Orb price for purchasing 1 Upgrade Point for Gravity.\n\nOnce you have purchased the Point, you need to assign it by clicking the +.\n\nYou can, also, remove assigned points with - as well as replace removed points with the + later."));
@@ -876,11 +876,11 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(190f, 350f, 40f, 40f), "-", this.blankStyle1) && this.statScript.timeUpgrade > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime1, this.transform.position, this.transform.rotation);
-				this.statScript.timeUpgrade = checked(this.statScript.timeUpgrade - 1);
-				this.statScript.timePoints = checked(this.statScript.timePoints + 1);
+				this.statScript.timeUpgrade = this.statScript.timeUpgrade - 1;
+				this.statScript.timePoints = this.statScript.timePoints + 1;
 				// Time moves timeModify by 0.01 per point, so five assigned points give a shift of
 				// 0.05.
-				this.statScript.timeModify = ((float)(this.statScript.timeModify - 0.01f));
+				this.statScript.timeModify = this.statScript.timeModify - 0.01f;
 			}
 			GUI.Box(new Rect(240f, 355f, 10f, 30f), this.upgradePip, this.blankStyle1);
 			GUI.Box(new Rect(260f, 355f, 10f, 30f), this.upgradePip, this.blankStyle1);
@@ -910,21 +910,21 @@ public class LevelMenuGUIScript : MonoBehaviour
 			if (GUI.Button(new Rect(340f, 350f, 40f, 40f), "+", this.blankStyle1) && this.statScript.timePoints > 0)
 			{
 				UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-				this.statScript.timeUpgrade = checked(this.statScript.timeUpgrade + 1);
-				this.statScript.timePoints = checked(this.statScript.timePoints - 1);
-				this.statScript.timeModify = ((float)(this.statScript.timeModify + 0.01f));
+				this.statScript.timeUpgrade = this.statScript.timeUpgrade + 1;
+				this.statScript.timePoints = this.statScript.timePoints - 1;
+				this.statScript.timeModify = this.statScript.timeModify + 0.01f;
 			}
 			if (this.statScript.mTimePoints < 5)
 			{
 				if (GUI.Button(new Rect(385f, 350f, 100f, 40f), this.costButton, this.blankStyle1) && !(this.statScript.totalOrbs < this.timeCost))
 				{
 					UnityEngine.Object.Instantiate(this.gong, this.transform.position, this.transform.rotation);
-					this.statScript.timePoints = checked(this.statScript.timePoints + 1);
-					this.statScript.mTimePoints = checked(this.statScript.mTimePoints + 1);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - this.timeCost);
+					this.statScript.timePoints = this.statScript.timePoints + 1;
+					this.statScript.mTimePoints = this.statScript.mTimePoints + 1;
+					this.statScript.totalOrbs = this.statScript.totalOrbs - this.timeCost;
 					PlayerPrefs.SetInt("mTimePoints", this.statScript.mTimePoints);
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
-					this.timeCost = checked(unchecked(this.statScript.mTimePoints * 10) + 10);
+					this.timeCost = this.statScript.mTimePoints * 10 + 10;
 				}
 				GUI.Label(new Rect(385f, 350f, 100f, 40f), RuntimeServices.op_Addition("Orb Cost: ", this.timeCost), this.blankStyle1);
 				GUI.Label(new Rect(385f, 350f, 100f, 40f), new GUIContent(string.Empty, "This is the Orb price for purchasing 1 Upgrade Point for Time.\n\nOnce you have purchased the Point, you need to assign it by clicking the +.\n\nYou can, also, remove assigned points with - as well as replace removed points with the + later."));
@@ -1077,7 +1077,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n12 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 12))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 12);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 12;
 					this.statScript.score22 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score22", 1);
@@ -1106,7 +1106,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n12 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 12))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 12);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 12;
 					this.statScript.score23 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score23", 1);
@@ -1134,7 +1134,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n15 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 15))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 15);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 15;
 					this.statScript.score24 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score24", 1);
@@ -1226,7 +1226,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n12 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 12))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 12);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 12;
 					this.statScript.score32 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score32", 1);
@@ -1253,7 +1253,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n12 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 12))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 12);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 12;
 					this.statScript.score33 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score33", 1);
@@ -1281,7 +1281,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n15 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 15))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 15);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 15;
 					this.statScript.score34 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score34", 1);
@@ -1374,7 +1374,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n10 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 10))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 10);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 10;
 					this.statScript.score42 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score42", 1);
@@ -1401,7 +1401,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n10 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 10))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 10);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 10;
 					this.statScript.score43 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score43", 1);
@@ -1428,7 +1428,7 @@ public class LevelMenuGUIScript : MonoBehaviour
 				if (GUI.Button(new Rect(55f, 345f, 100f, 40f), "UNLOCK:\n12 Orbs", this.blankStyle1) && !(this.statScript.totalOrbs < 12))
 				{
 					UnityEngine.Object.Instantiate(this.chime2, this.transform.position, this.transform.rotation);
-					this.statScript.totalOrbs = checked(this.statScript.totalOrbs - 12);
+					this.statScript.totalOrbs = this.statScript.totalOrbs - 12;
 					this.statScript.score44 = 1;
 					PlayerPrefs.SetInt("totalOrbs", this.statScript.totalOrbs);
 					PlayerPrefs.SetInt("score44", 1);
