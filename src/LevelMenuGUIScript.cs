@@ -287,7 +287,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.lvlFourFive = this.lvlFourFiveP;
 		}
-		return;
 	}
 
 	/// <summary>
@@ -397,7 +396,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.showTip = "You only get Bonus Orbs at the end of a Stage if you have a low enough Completion Time. Try upgrading your Time Ability; this will make it easier to get the Bonus Orbs.";
 		}
-		return;
 	}
 
 	/// <summary>
@@ -450,7 +448,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 				this.whichSet = this.whichSet + 1;
 			}
 		}
-		return;
 	}
 
 	/// <summary>
@@ -935,7 +932,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		}
 		// The tip chosen in Start stays the same for as long as this component lives.
 		GUI.Label(new Rect(5f, 408f, 480f, 50f), RuntimeServices.op_Addition(string.Empty, this.showTip));
-		return;
 	}
 
 	/// <summary>
@@ -1028,7 +1024,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.whichStage = 6;
 		}
-		return;
 	}
 
 	/// <summary>
@@ -1182,7 +1177,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.whichStage = 6;
 		}
-		return;
 	}
 
 	/// <summary>
@@ -1329,7 +1323,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.whichStage = 6;
 		}
-		return;
 	}
 
 	/// <summary>
@@ -1476,7 +1469,6 @@ public class LevelMenuGUIScript : MonoBehaviour
 		{
 			this.whichStage = 6;
 		}
-		return;
 	}
 
 	public void Main()
