@@ -48,10 +48,15 @@ namespace UnityEngine {
 			return (object)image == null ? "" : image.name;
 		}
 
+		/// <summary>Where position lies on the screen, inside the open scroll views.</summary>
+		static Rect OnScreen(Rect position) {
+			Vector2 offset = offsets.Peek();
+			return new Rect(position.x + offset.x, position.y + offset.y, position.width, position.height);
+		}
+
 		/// <summary>Records the control in a repaint; a button takes a click that lies on it.</summary>
 		static bool Control(string kind, Rect position, string content, string tip) {
-			Vector2 offset = offsets.Peek();
-			Rect r = new Rect(position.x + offset.x, position.y + offset.y, position.width, position.height);
+			Rect r = OnScreen(position);
 			bool over = r.Contains(mouse);
 			if (over && !string.IsNullOrEmpty(tip))
 				tooltip = tip;
@@ -108,8 +113,7 @@ namespace UnityEngine {
 		/// controls up to EndScrollView are drawn offset by it.
 		/// </summary>
 		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) {
-			Vector2 offset = offsets.Peek();
-			Rect r = new Rect(position.x + offset.x, position.y + offset.y, position.width, position.height);
+			Rect r = OnScreen(position);
 			if (current == GuiEvent.Scroll && !used && r.Contains(mouse)) {
 				scrollPosition.y += wheel;
 				used = true;
