@@ -6,9 +6,5 @@ namespace Boo.Lang.Runtime {
 		public static string op_Addition(string lhs, object rhs) {
 			return lhs + rhs;
 		}
-
-		public static string op_Addition(string lhs, string rhs) {
-			return lhs + rhs;
-		}
 	}
 }
