@@ -49,11 +49,15 @@ public sealed class Game {
 		return this;
 	}
 
+	/// <summary>The click on a stage's button in the revealed grid: two a row.</summary>
+	public static string ClickStage(int stage) {
+		return "click " + (stage % 2 == 1 ? 310 : 400) + " " + (190 + (stage - 1) / 2 * 85);
+	}
+
 	/// <summary>Starts a stage through the level menu; the stage is loaded and has run no frame.</summary>
 	public Game ToStage(int level = 1, int stage = 1) {
 		ToMenu().ToLevel(level);
-		Run("click " + (stage % 2 == 1 ? 310 : 400) + " " + (190 + (stage - 1) / 2 * 85), "step",
-			"click 105 365", "step");
+		Run(ClickStage(stage), "step", "click 105 365", "step");
 		return this;
 	}
 

@@ -37,7 +37,7 @@ public class RuleTests {
 	[InlineData(4, 4, 12)]
 	public void AStageUnlocksForItsPrice(int level, int stage, int price) {
 		Game game = new Game().ToMenu().ToLevel(level);
-		string locked = game.Run("click " + (stage % 2 == 1 ? 310 : 400) + " " + (190 + (stage - 1) / 2 * 85), "step", "show");
+		string locked = game.Run(Game.ClickStage(stage), "step", "show");
 		Assert.Contains("gui Button 55,345,100,40 \"UNLOCK:\\n" + price + " Orbs\"", locked);
 		Game.Stats.totalOrbs = price - 1;
 		Assert.DoesNotContain("Start Level", game.Run("click 105 365", "step", "show"));
